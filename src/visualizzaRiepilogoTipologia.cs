@@ -79,9 +79,7 @@ namespace CreazioneOfferta
 		
 		public static string getCurrentFolder()
 		{
-			string ExecutingAssembly=Assembly.GetExecutingAssembly().Location;
-			string cartella=Path.GetDirectoryName(ExecutingAssembly);
-			return cartella;
+			return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 		}
 	}
 }
